@@ -17,9 +17,9 @@ namespace RenviVel
         public bool? ShowModalWindow(Window showWindow)
         {
             //Instance Window (show Dialog with with main Window will remembered in top stack)
-            WindowInteropHelper UsedForm = new WindowInteropHelper(showWindow);
+            WindowInteropHelper interopHelper = new WindowInteropHelper(showWindow);
             //Owner is the CAD main window
-            UsedForm.Owner = ZwSoft.ZwCAD.ApplicationServices.Application.GetMainOwner();
+            interopHelper.Owner = ZwSoft.ZwCAD.ApplicationServices.Application.GetMainOwner();
             //Open Dialog
             return showWindow.ShowDialog();
         }
