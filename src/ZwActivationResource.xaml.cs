@@ -19,7 +19,7 @@ namespace RenviVel
         /// <summary>
         /// Whether the culture has been initialized
         /// </summary>
-        private static int m_LocaleId;
+        private static int m_CultureInitialized;
 
         /// <summary>
         /// Cached resource dictionary
@@ -44,12 +44,12 @@ namespace RenviVel
         /// </summary>
         private void InitCulture()
         {
-            if (m_LocaleId == 0)
+            if (m_CultureInitialized == 0)
             {
                 try
                 {
                     Ini.SetCulture(wrapperObj.ReturnLocalIdString());
-                    m_LocaleId = 1;
+                    m_CultureInitialized = 1;
                 }
                 catch (Exception)
                 {
