@@ -183,7 +183,7 @@ namespace RenviVel
         /// <param name="strID">OEM string ID</param>
         public string GetOEMString(string strID)
         {
-            string str = rs.GetResource(strID, EnumResourceType.RT_String, new System.Drawing.Size(0, 0)).ToString();
+            string str = rs.GetResource(strID, EnumResourceType.RT_String, System.Drawing.Size.Empty).ToString();
             int i = str.IndexOf('\0');
             return str.Substring(0, i);
         }
@@ -204,7 +204,7 @@ namespace RenviVel
         /// <param name="strID">OEM string ID</param>
         public Object GetOEMImage(string strID)
         {
-            return rs.GetResource(strID, EnumResourceType.RT_Image, new System.Drawing.Size(0, 0));
+            return rs.GetResource(strID, EnumResourceType.RT_Image, System.Drawing.Size.Empty);
         }
 
         /// <summary>
@@ -212,19 +212,18 @@ namespace RenviVel
         /// </summary>
         public void setPath()
         {
-            string LoadPath = "";
-            LoadPath = this.wrapperObj.getCustomResFileName();
+            string LoadPath = this.wrapperObj.getCustomResFileName();
             if (string.IsNullOrEmpty(LoadPath))
             {
                 LoadPath = Process.GetCurrentProcess().MainModule.FileName;
                 LoadPath = System.IO.Path.GetDirectoryName(LoadPath);
                 if (RenviVelRes.Culture != null)
                 {
-                    LoadPath = LoadPath + "\\" + RenviVelRes.Culture.Name.ToString() + @"\ZwCustomRes.dll";
+                    LoadPath = LoadPath + "\\" + RenviVelRes.Culture.Name + @"\ZwCustomRes.dll";
                 }
                 else
                 {
-                    LoadPath = LoadPath + "\\" + System.Threading.Thread.CurrentThread.CurrentCulture.Name.ToString() + @"\ZwCustomRes.dll";
+                    LoadPath = LoadPath + "\\" + System.Threading.Thread.CurrentThread.CurrentCulture.Name + @"\ZwCustomRes.dll";
                 }
             }
             Path = LoadPath;
