@@ -36,7 +36,7 @@ namespace RenviVel
         }
 
         /// <summary>
-        /// Trialyears dialog
+        /// Trial time remaining dialog
         /// </summary>
         public bool TrialShowDialog(int days, int productType)
         {
@@ -57,7 +57,7 @@ namespace RenviVel
         }
 
         /// <summary>
-        /// Trial dialog
+        /// Verify trial dialog
         /// </summary>
         public int VerifyTrialShowDialog(string strMessage)
         {
@@ -123,7 +123,7 @@ namespace RenviVel
             return (bool)ret;
         }
         /// <summary>
-        /// Transimit
+        /// ETransmit dialog
         /// </summary>
         public bool EtransmitShowDialog(IntPtr owner)
         {

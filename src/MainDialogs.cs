@@ -41,7 +41,7 @@ namespace RenviVel
     }
 
     /// <summary>
-    /// Transimit
+    /// ETransmit dialog
     /// </summary>
     public class ETransmit : RenviVelDialog
     {
